@@ -338,13 +338,17 @@ namespace Fivem_Cleaner
                         {
                             // With true, the delete is recursive, so files and subfolders go as
                             // well. Without it, a folder that still has content would throw an
-                            // IOException. A folder that does not exist throws
-                            // DirectoryNotFoundException, which lands in the catch below.
-                            Directory.Delete(crashesFolderPath, true);
-                            Directory.Delete(logsFolderPath, true);
-                            Directory.Delete(cacheFolderPath, true);
-                            Directory.Delete(serverCacheFolderPath, true);
-                            Directory.Delete(serverCachePrivFolderPath, true);
+                            // IOException. A folder that is already gone is skipped, so it does not
+                            // stop the rest. Only when all five are gone does the
+                            // DirectoryNotFoundException below land in the catch.
+                            int goneFolders = 0;
+                            if (Directory.Exists(crashesFolderPath)) Directory.Delete(crashesFolderPath, true); else goneFolders++;
+                            if (Directory.Exists(logsFolderPath)) Directory.Delete(logsFolderPath, true); else goneFolders++;
+                            if (Directory.Exists(cacheFolderPath)) Directory.Delete(cacheFolderPath, true); else goneFolders++;
+                            if (Directory.Exists(serverCacheFolderPath)) Directory.Delete(serverCacheFolderPath, true); else goneFolders++;
+                            if (Directory.Exists(serverCachePrivFolderPath)) Directory.Delete(serverCachePrivFolderPath, true); else goneFolders++;
+                            if (goneFolders == 5)
+                                throw new DirectoryNotFoundException(crashesFolderPath);
                             Console.CursorVisible = false;
                             Thread.Sleep(75);
                             Console.WriteLine("                                (                                                          ");
@@ -387,7 +391,7 @@ namespace Fivem_Cleaner
                         catch (Exception)
                         {
                             // Any exception from the deletes ends up here, whatever its type, and
-                            // shows the "already completed" text. A folder that does not exist is
+                            // shows the "already completed" text. All five folders being gone is
                             // one such case. The banner is drawn from scratch because the try
                             // block printed nothing before throwing.
                             Console.CursorVisible = false;
@@ -592,8 +596,8 @@ namespace Fivem_Cleaner
                     case 4:
                         try
                         {
-                            // Removes only the cache folder, with the same recursive delete and
-                            // the same missing-folder behaviour as option 1.
+                            // Removes only the cache folder, with the same recursive delete as
+                            // option 1. If the folder is already gone, the delete throws.
                             Directory.Delete(cacheFolderPath, true);
                             Console.CursorVisible = false;
                             Thread.Sleep(75);

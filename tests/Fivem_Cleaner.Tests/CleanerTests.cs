@@ -68,10 +68,14 @@ namespace Fivem_Cleaner.Tests
         [Fact]
         public async Task CleanAllDeletesTheFirstFiveFolders()
         {
-            var run = await Cleaner.Run("\n1\n\n");
+            // A folder that is already gone, such as crashes after option 2, does not stop the rest.
+            var runs = await Task.WhenAll(Cleaner.Run("\n1\n\n"), Cleaner.Run("\n1\n\n", "crashes"));
 
-            Assert.Contains("[+] | Fivem Cleaned Successfully !", run.Output);
-            Assert.Equal(new[] { @"data\nui-storage", @"data\game-storage" }, run.Left);
+            foreach (var run in runs)
+            {
+                Assert.Contains("[+] | Fivem Cleaned Successfully !", run.Output);
+                Assert.Equal(new[] { @"data\nui-storage", @"data\game-storage" }, run.Left);
+            }
         }
     }
 
@@ -97,18 +101,18 @@ namespace Fivem_Cleaner.Tests
         [Fact]
         public async Task MissingFolderShowsAlreadyCompletedAndDeletesNothingElse()
         {
-            var runs = await Task.WhenAll(Cleaner.Run("\n8\n\n8\n\n"), Cleaner.Run("\n1\n\n", "crashes"));
+            var runs = await Task.WhenAll(Cleaner.Run("\n8\n\n8\n\n"), Cleaner.Run("\n1\n\n", Cleaner.Folders[..5]));
 
             var twice = runs[0];
             Assert.Equal(1, twice.Output.Count("Game Storage Cleaned Successfully !"));
             Assert.Contains("[+] | Alredy Completed | The Option You Selected Is Alredy Completed", twice.Output);
             Assert.Equal(Cleaner.Folders[..6], twice.Left);
 
-            // The first delete that throws stops the rest, so the four folders after crashes remain.
+            // Clean All shows the error only when all five of its folders are gone.
             var cleanAll = runs[1];
             Assert.Contains("[+] | Error | The Option You Selected Is Alredy Completed", cleanAll.Output);
             Assert.DoesNotContain("Fivem Cleaned Successfully !", cleanAll.Output);
-            Assert.Equal(Cleaner.Folders[1..], cleanAll.Left);
+            Assert.Equal(Cleaner.Folders[5..], cleanAll.Left);
         }
     }
 
