@@ -50,10 +50,9 @@ namespace Fivem_Cleaner
             string cacheFolderPath = Path.Combine(userProfilePath, cachePath);
             string serverCacheFolderPath = Path.Combine(userProfilePath, serverCachePath);
             string serverCachePrivFolderPath = Path.Combine(userProfilePath, serverCachePrivPath);
-            // Despite the Priv in the name, this holds the nui-storage path, and only option 7
-            // uses it. The next variable holds game-storage and is used only by option 8.
-            string nuiStoragePrivFolderPath = Path.Combine(userProfilePath, nuiStoragePath);
-            string gameStoragePrivFolderPath = Path.Combine(userProfilePath, gameStoragePath);
+            // Only option 7 uses the nui-storage path, and only option 8 the game-storage path.
+            string nuiStorageFolderPath = Path.Combine(userProfilePath, nuiStoragePath);
+            string gameStorageFolderPath = Path.Combine(userProfilePath, gameStoragePath);
 
             // 75 ms between banner lines gives a top-down reveal. There are nine sleeps in this
             // block, about 0.7 s in total.
@@ -835,9 +834,8 @@ namespace Fivem_Cleaner
                     case 7:
                         try
                         {
-                            // Uses the nui-storage path, despite the variable name. This folder is
-                            // not part of Clean All.
-                            Directory.Delete(nuiStoragePrivFolderPath, true);
+                            // Removes only nui-storage. This folder is not part of Clean All.
+                            Directory.Delete(nuiStorageFolderPath, true);
                             Console.CursorVisible = false;
                             Thread.Sleep(75);
                             Console.WriteLine("                                (                                                          ");
@@ -915,9 +913,9 @@ namespace Fivem_Cleaner
                     case 8:
                         try
                         {
-                            // Uses the game-storage path, despite the variable name. This folder
-                            // is not part of Clean All either.
-                            Directory.Delete(gameStoragePrivFolderPath, true);
+                            // Removes only game-storage. This folder is not part of Clean All
+                            // either.
+                            Directory.Delete(gameStorageFolderPath, true);
                             Console.CursorVisible = false;
                             Thread.Sleep(75);
                             Console.WriteLine("                                (                                                          ");
