@@ -183,8 +183,7 @@ namespace Fivem_Cleaner
                 Console.WriteLine("                                                            ");
 
                 // The bracketed digit in each menu line is what the user types, and it must match
-                // a case label in the switch below. Variable names do not follow the digits:
-                // Choice6 shows [4] and Choice4 shows [5], so the text decides which case runs.
+                // a case label in the switch below, so the text decides which case runs.
                 // This line is about 70 characters, so at 30 ms each it takes about 2.1 s to type
                 // out.
                 string Choice1 = "                              [1] | Clean All Cache | Most Recommended";
@@ -216,19 +215,7 @@ namespace Fivem_Cleaner
 
                 Console.WriteLine("                                                            ");
 
-                // This line shows [4], which runs case 4 (cache), even though the variable is
-                // named Choice6.
-                string Choice6 = "                              [4] | Clean Cache";
-
-                foreach (char c in Choice6)
-                {
-                    Console.Write(c);
-                    Thread.Sleep(30);
-                }
-
-                Console.WriteLine("                                                            ");
-
-                string Choice4 = "                              [5] | Clean Server Cache";
+                string Choice4 = "                              [4] | Clean Cache";
 
                 foreach (char c in Choice4)
                 {
@@ -238,9 +225,19 @@ namespace Fivem_Cleaner
 
                 Console.WriteLine("                                                            ");
 
-                string Choice5 = "                              [6] | Clean Server Cache-Priv";
+                string Choice5 = "                              [5] | Clean Server Cache";
 
                 foreach (char c in Choice5)
+                {
+                    Console.Write(c);
+                    Thread.Sleep(30);
+                }
+
+                Console.WriteLine("                                                            ");
+
+                string Choice6 = "                              [6] | Clean Server Cache-Priv";
+
+                foreach (char c in Choice6)
                 {
                     Console.Write(c);
                     Thread.Sleep(30);
