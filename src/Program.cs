@@ -23,7 +23,7 @@ namespace Fivem_Cleaner
             int selector = -5;
             // Controls the menu loop, and only case 0 sets it to false. End of input also leads
             // here, because null input is mapped to 0.
-            bool CraftCleaner = true;
+            bool keepRunning = true;
 
             // Define The Paths
 
@@ -149,9 +149,9 @@ namespace Fivem_Cleaner
 
             Console.Clear();
 
-            // Start Of The While CraftCleaner
+            // Start Of The While keepRunning
 
-            while (CraftCleaner)
+            while (keepRunning)
             {
 
                 // Removes the previous pass's result screen before the menu is drawn again.
@@ -992,7 +992,7 @@ namespace Fivem_Cleaner
                         // Only clears the flag. The rest of the loop body still runs, so the
                         // "Press Enter" prompt and its ReadLine below happen once more before the
                         // while condition is checked and the program ends.
-                        CraftCleaner = false;
+                        keepRunning = false;
                         Console.CursorVisible = false;
                         Thread.Sleep(75);
                         Console.WriteLine("                                (                                                          ");
