@@ -337,13 +337,16 @@ namespace Fivem_Cleaner
                             // IOException. A folder that is already gone is skipped, so it does not
                             // stop the rest. Only when all five are gone does the
                             // DirectoryNotFoundException below land in the catch.
+                            string[] cleanAllFolderPaths = { crashesFolderPath, logsFolderPath, cacheFolderPath, serverCacheFolderPath, serverCachePrivFolderPath };
                             int goneFolders = 0;
-                            if (Directory.Exists(crashesFolderPath)) Directory.Delete(crashesFolderPath, true); else goneFolders++;
-                            if (Directory.Exists(logsFolderPath)) Directory.Delete(logsFolderPath, true); else goneFolders++;
-                            if (Directory.Exists(cacheFolderPath)) Directory.Delete(cacheFolderPath, true); else goneFolders++;
-                            if (Directory.Exists(serverCacheFolderPath)) Directory.Delete(serverCacheFolderPath, true); else goneFolders++;
-                            if (Directory.Exists(serverCachePrivFolderPath)) Directory.Delete(serverCachePrivFolderPath, true); else goneFolders++;
-                            if (goneFolders == 5)
+                            foreach (string folderPath in cleanAllFolderPaths)
+                            {
+                                if (Directory.Exists(folderPath))
+                                    Directory.Delete(folderPath, true);
+                                else
+                                    goneFolders++;
+                            }
+                            if (goneFolders == cleanAllFolderPaths.Length)
                                 throw new DirectoryNotFoundException(crashesFolderPath);
                             Console.CursorVisible = false;
                             Thread.Sleep(75);
